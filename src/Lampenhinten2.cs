@@ -1,0 +1,38 @@
+using UnityEngine;
+using System;
+using System.Collections;
+
+[System.Serializable]
+public class Lampenhinten2 : MonoBehaviour {
+    public Material LightRed = null;
+    public Material Color_A01 = null;
+    public bool an;
+
+void Update () {
+		if(Input.GetKeyUp(KeyCode.I))
+		{
+		an = true;
+		StartCoroutine(Licht());
+		}
+		if(Input.GetKeyUp(KeyCode.K))
+		an = false;
+	}
+
+IEnumerator Licht () {
+   	// The material is set before the first wait, so flashing starts at once and stops on
+   	// Color_A01.
+   	while(an)
+			{
+			renderer.material = LightRed;
+					yield return new WaitForSeconds(0.15f);
+				
+					renderer.material = Color_A01;
+				yield return new WaitForSeconds(0.15f);
+	}
+	}
+
+void Main ()
+{
+an = false;
+}
+}
