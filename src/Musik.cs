@@ -6,7 +6,7 @@ public class Musik : MonoBehaviour {
 	public AudioSource  audioSource;
 	public AudioClip  sound;
 	
-	public virtual void OnSignal () {
+	public virtual void Update () {
 		if (Input.GetKeyUp(KeyCode.F6))
 		{
 	    	// Without sound assigned, whatever clip audioSource already holds is played.
