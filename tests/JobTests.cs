@@ -292,11 +292,11 @@ namespace Tests
         {
             var scripts = typeof(Musik).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(MonoBehaviour)));
             Assert.All(scripts, script => Assert.NotNull(ride.Find(script.Name)));
-            var output = new StringWriter();
+            var (output, console) = (new StringWriter(), Console.Out);
             Console.SetIn(new StringReader("tap o\nwait 0.4\nbogus\n"));
             Console.SetOut(output);
             object exit = typeof(Ride).Assembly.EntryPoint.Invoke(null, null);
-            Console.SetOut(new StreamWriter(Console.OpenStandardOutput()) { AutoFlush = true });
+            Console.SetOut(console);
             Assert.Equal(0, exit);
             Assert.Contains("0.433 ar: material Material6", output.ToString());
             Assert.Contains("unknown command: bogus", output.ToString());
