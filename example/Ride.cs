@@ -19,7 +19,7 @@ namespace Example
         readonly Dictionary<(Type, string), UnityEngine.Object> assets = new Dictionary<(Type, string), UnityEngine.Object>();
         readonly PlayerLoop loop;
         readonly TextWriter output;
-        Dictionary<string, string> seen;
+        Dictionary<(GameObject, string), string> seen;
 
         public Ride(TextWriter output)
         {
@@ -144,7 +144,7 @@ namespace Example
         {
             var look = Look();
             foreach (var change in look.Where(l => seen[l.Key] != l.Value))
-                Say(Find(change.Key.Split('/')[0]), change.Value);
+                Say(change.Key.Item1, change.Value);
             seen = look;
         }
 
@@ -152,29 +152,29 @@ namespace Example
             output.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0:0.000} {1}: {2}", Time.time, gameObject.name, what));
 
         /// <summary>What a viewer sees of each object, by object and part.</summary>
-        Dictionary<string, string> Look()
+        Dictionary<(GameObject, string), string> Look()
         {
-            var look = new Dictionary<string, string>();
+            var look = new Dictionary<(GameObject, string), string>();
             foreach (var o in objects)
             {
-                look[o.name + "/active"] = o.active ? "switched on" : "switched off";
+                look[(o, "active")] = o.active ? "switched on" : "switched off";
                 if (o.GetComponent<Renderer>() is var renderer && renderer)
-                    look[o.name + "/material"] = "material " + (renderer.material ? renderer.material.name : "none");
+                    look[(o, "material")] = "material " + (renderer.material ? renderer.material.name : "none");
                 if (o.GetComponent<UnityEngine.Light>() is var light && light)
                 {
-                    look[o.name + "/colour"] = "light colour " + light.color;
-                    look[o.name + "/intensity"] = string.Format(CultureInfo.InvariantCulture, "light intensity {0}", light.intensity);
+                    look[(o, "colour")] = "light colour " + light.color;
+                    look[(o, "intensity")] = string.Format(CultureInfo.InvariantCulture, "light intensity {0}", light.intensity);
                 }
                 if (o.GetComponent<Skybox>() is var skybox && skybox)
-                    look[o.name + "/skybox"] = skybox.enabled ? "skybox enabled" : "skybox disabled";
+                    look[(o, "skybox")] = skybox.enabled ? "skybox enabled" : "skybox disabled";
                 if (o.GetComponent<AudioSource>() is var audio && audio)
-                    look[o.name + "/sound"] = audio.isPlaying ? "sound playing " + (audio.clip ? audio.clip.name : "") : "sound stopped";
+                    look[(o, "sound")] = audio.isPlaying ? "sound playing " + (audio.clip ? audio.clip.name : "") : "sound stopped";
                 if (o.GetComponent<ParticleSystem>() is var particles && particles)
-                    look[o.name + "/particles"] = particles.isPlaying ? "particles playing" : "particles stopped";
+                    look[(o, "particles")] = particles.isPlaying ? "particles playing" : "particles stopped";
                 if (o.GetComponent<Rigidbody>() is var body && body)
-                    look[o.name + "/velocity"] = "velocity " + body.velocity;
+                    look[(o, "velocity")] = "velocity " + body.velocity;
                 if (o.GetComponent<SphereCollider>() is var sphere && sphere)
-                    look[o.name + "/radius"] = string.Format(CultureInfo.InvariantCulture, "trigger radius {0}", sphere.radius);
+                    look[(o, "radius")] = string.Format(CultureInfo.InvariantCulture, "trigger radius {0}", sphere.radius);
             }
             return look;
         }
