@@ -13,6 +13,7 @@ public class Außen : MonoBehaviour{
 	public virtual void Update(){
 		if(Input.GetKeyUp("o")){//alle LEDs
 			an = true;
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}if(Input.GetKeyUp("l")){
 			renderer.material = Material6;

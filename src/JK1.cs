@@ -23,6 +23,7 @@ public class JK1 : MonoBehaviour
             // Must precede StartCoroutine; Licht tests an before its first wait.
             an = true;
 
+            this.StopAllCoroutines();
             this.StartCoroutine(this.Licht());
         }
 

@@ -12,6 +12,7 @@ public class JRWS3 : MonoBehaviour {
 	void Update () {
 		if (Input.GetKeyUp (KeyCode.O)) {
 			an=true;
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}
 		if (Input.GetKeyUp (KeyCode.L)) {

@@ -7,10 +7,11 @@ public class JS1 : MonoBehaviour {
 	public Material Orange;
 	public bool an;
 	public virtual void Update() {
-		// Uses X and C, not V and B. Every X release starts another Licht, and the shared an stops
-		// all of them.
+		// Uses X and C, not V and B. Every X release restarts Licht from its first step, ending the
+		// pass still running.
 		if( Input.GetKeyUp(KeyCode.X))
 	{	an = true;
+		StopAllCoroutines();
 		StartCoroutine(Licht());
 	}
 		// The material changes at once, but a running Licht keeps switching until the end of its

@@ -7,10 +7,11 @@ public class JS2 : MonoBehaviour {
 	public Material Orange;
 	public bool an;
 	public virtual void Update() {
-		// Uses X and C like JS1. Each X release starts another Licht, and all of them read the
-		// same an.
+		// Uses X and C like JS1. Each X release restarts Licht from its first step, ending the pass
+		// still running.
 		if (Input.GetKeyUp (KeyCode.X)) {	
 			an = true;
+			StopAllCoroutines();
 			StartCoroutine(Licht());	
 		}	
 		// Sets Orange immediately, but Licht checks an only at the top of the loop, so up to 9.2 s

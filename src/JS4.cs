@@ -20,8 +20,9 @@ public class JS4 : MonoBehaviour
 	{
 		if (Input.GetKeyUp (KeyCode.X)) 
 		{
-			// Each X release starts one more Licht, which runs alongside any already started.
+			// Each X release restarts Licht from its first step, ending any pass still running.
 			an=true;
+			StopAllCoroutines();
 			StartCoroutine (Licht ()); 
 		}
 		

@@ -21,7 +21,8 @@ public class JS6 : MonoBehaviour
 		if (Input.GetKeyUp (KeyCode.X)) 
 					{
 			an=true;
-						// Each X release starts one more Licht alongside any already running.
+						// Each X release restarts Licht from its first step, ending any pass still running.
+						StopAllCoroutines();
 						StartCoroutine (Licht ()); 
 				}
 	

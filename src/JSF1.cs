@@ -10,6 +10,7 @@ public class JSF1 : MonoBehaviour {
 	void Update () {
 		if (Input.GetKeyUp (KeyCode.V)) {
 			an=true;
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}
 		if (Input.GetKeyUp (KeyCode.B)) {

@@ -12,7 +12,8 @@ public class JSF11 : MonoBehaviour {
 	void Update () {
 		if (Input.GetKeyUp (KeyCode.V)) {
 			an=true;
-			// Every V release starts another Licht on the same renderer.
+			// Every V release restarts Licht, ending any pass still running on the same renderer.
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}
 		if (Input.GetKeyUp (KeyCode.B)) {

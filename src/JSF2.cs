@@ -7,9 +7,10 @@ public class JSF2 : MonoBehaviour {
 	public Material _Gray3_1;
 	public bool an;
 	public virtual void Update() {
-		// Every V release starts another Licht. All of them read the same an and stop together.
+		// Every V release restarts Licht, ending any pass still running.
 		if( Input.GetKeyUp(KeyCode.V))
 	{	an = true;
+		StopAllCoroutines();
 		StartCoroutine(Licht());
 	}
 		// Licht2 runs to its first wait while an is still true. The block below then clears an, so

@@ -9,6 +9,7 @@ public class JSF6 : MonoBehaviour {
 	public virtual void Update() {
 		if( Input.GetKeyUp(KeyCode.V))
 	{	an = true;
+		StopAllCoroutines();
 		StartCoroutine(Licht());
 	}
 		if( Input.GetKeyUp(KeyCode.B))

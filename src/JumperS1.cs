@@ -20,6 +20,7 @@ public class JumperS1 : MonoBehaviour {
 		if (Input.GetKeyUp ("6")) 
 		{
 			an=true;
+			StopAllCoroutines();
 			StartCoroutine (Licht ());
 		}
 		// Space and 7 start Licht2, and the checks below clear an in the same frame, so Licht2

@@ -23,6 +23,7 @@ public class JumperS2 : MonoBehaviour {
 		if (Input.GetKeyUp ("6")) 
 		{
 			an=true;
+			StopAllCoroutines();
 			StartCoroutine (Licht ());
 		}
 

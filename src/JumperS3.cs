@@ -22,6 +22,7 @@ public class JumperS3 : MonoBehaviour {
 		// GetKeyUp is true only in the frame the key is released.
 		if (Input.GetKeyUp("6")) {
 			an = true;
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}
 		

@@ -19,6 +19,7 @@ public class JumperStrobo : MonoBehaviour {
 		
 		if (Input.GetKeyUp(KeyCode.Space)) {
 			an = true;
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}
 		

@@ -12,6 +12,7 @@ public class L1 : MonoBehaviour{
 		// keys.
 		if(Input.GetKeyUp("w")){//alle LEDs
 			an = true;
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}if(Input.GetKeyUp("s")){
 			renderer.material = _Beige_1;

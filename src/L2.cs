@@ -11,6 +11,7 @@ public class L2 : MonoBehaviour{
 		// "w" starts and "s" stops this loop, together with the other LEDs on these keys.
 		if(Input.GetKeyUp("w")){//alle LEDs
 			an = true;
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}if(Input.GetKeyUp("s")){
 			renderer.material = Color_A02;

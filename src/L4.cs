@@ -11,6 +11,7 @@ public class L4 : MonoBehaviour{
 		// Shares "w" and "s" with the other LED scripts, so all of them start and stop together.
 		if(Input.GetKeyUp("w")){//alle LEDs
 			an = true;
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}if(Input.GetKeyUp("s")){
 			renderer.material = Color_F11;

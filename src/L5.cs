@@ -10,7 +10,8 @@ public class L5: MonoBehaviour{
 	public virtual void Update(){
 		if(Input.GetKeyUp("e")){//alle LEDs
 			an = true;
-			// Each "e" release starts another loop; "d" stops them and shows _LightGray_.
+			// Each "e" release restarts the loop; "d" stops it and shows _LightGray_.
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}if(Input.GetKeyUp("d")){
 			renderer.material = _LightGray_;

@@ -11,6 +11,7 @@ public class L6 : MonoBehaviour{
 		// "e" starts the blink, "d" stops it and sets _LightGray_.
 		if(Input.GetKeyUp("e")){//alle LEDs
 			an = true;
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}if(Input.GetKeyUp("d")){
 			renderer.material = _LightGray_;

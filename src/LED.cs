@@ -30,6 +30,7 @@ public class LED : MonoBehaviour
             // Set before StartCoroutine since Licht tests an before its first wait.
             an = true;
 
+            this.StopAllCoroutines();
             this.StartCoroutine(this.Licht());
         }
 

@@ -12,10 +12,11 @@ public class LED1: MonoBehaviour{
 	public bool an = false;
 
 	public virtual void Update(){
-		// "w" starts the colour loop, "s" stops it on Color_007; several releases start several
-		// loops on one renderer.
+		// "w" starts the colour loop afresh, ending any pass still running; "s" stops it on
+		// Color_007.
 		if(Input.GetKeyUp("w")){//alle LEDs
 			an = true;
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}if(Input.GetKeyUp("s")){
 			renderer.material = Color_007;

@@ -15,6 +15,7 @@ public class LED2 : MonoBehaviour{
 		// Same keys as LED1, so both LEDs start and stop together.
 		if(Input.GetKeyUp("w")){//alle LEDs
 			an = true;
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}if(Input.GetKeyUp("s")){
 			renderer.material = Color_007;

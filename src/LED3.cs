@@ -26,6 +26,7 @@ public class LED3 : MonoBehaviour
             // call, and a false an there would end it at once.
             an = true;
 
+            this.StopAllCoroutines();
             this.StartCoroutine(this.Licht());
         }
 

@@ -25,6 +25,7 @@ public class LED4 : MonoBehaviour
             // call.
             an = true;
 
+            this.StopAllCoroutines();
             this.StartCoroutine(this.Licht());
         }
 

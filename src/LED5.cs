@@ -24,6 +24,7 @@ public class LED5 : MonoBehaviour
             // Set before StartCoroutine, since Licht reads an before its first wait.
             an = true;
 
+            this.StopAllCoroutines();
             this.StartCoroutine(this.Licht());
         }
 

@@ -12,6 +12,7 @@ void Update () {
 		if(Input.GetKeyUp(KeyCode.I))
 		{
 		an = true;
+		StopAllCoroutines();
 		StartCoroutine(Licht());
 		}
 		if(Input.GetKeyUp(KeyCode.K))

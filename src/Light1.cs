@@ -13,7 +13,8 @@ void Update () {
 	if(Input.GetKeyUp(KeyCode.R))
 		{
 		an=true;
-		// Each R release starts another loop.
+		// Each R release restarts the loop.
+		StopAllCoroutines();
 		StartCoroutine(Licht());
 		}
 		

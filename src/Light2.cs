@@ -13,6 +13,7 @@ public class Light2 : MonoBehaviour {
 		if(Input.GetKeyUp(KeyCode.R))
 		{
 			an = true;
+			StopAllCoroutines();
 			StartCoroutine_Auto(Licht());
 		}
 		if(Input.GetKeyUp(KeyCode.F))

@@ -13,6 +13,7 @@ public class Light6 : MonoBehaviour {
 		if(Input.GetKeyUp(KeyCode.R))
 		{
 			an = true;
+			StopAllCoroutines();
 			StartCoroutine_Auto(Licht());
 		}
 		if(Input.GetKeyUp(KeyCode.F))

@@ -14,6 +14,7 @@ public class OnOffLightCirkel : MonoBehaviour {
 		if(Input.GetKeyUp(KeyCode.U))
 		{
 			an = true;
+			StopAllCoroutines();
 			StartCoroutine_Auto(Licht());
 		}
 		// J sets unlit at once, but a running loop still completes its cycle and may set red again

@@ -20,8 +20,8 @@ public class TALTAREL5 : MonoBehaviour
             // Set this before StartCoroutine, because the coroutine runs to its first wait at once
             // and tests an on the way.
             an = true;
-            // Each release of O starts another Licht, and the earlier ones keep running alongside
-            // it.
+            // Each release of O restarts Licht from its first step, ending any pass still running.
+            StopAllCoroutines();
             StartCoroutine(Licht());
         }
 

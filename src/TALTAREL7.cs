@@ -20,8 +20,8 @@ public class TALTAREL7 : MonoBehaviour {
 	void Update () {
 		if (Input.GetKeyUp (KeyCode.O)) {
 			an=true;
-			// Every O release starts another Licht, and all started instances write the same
-			// renderer while an stays true.
+			// Every O release restarts Licht, ending any pass still writing the same renderer.
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}
 		if (Input.GetKeyUp (KeyCode.L)) {

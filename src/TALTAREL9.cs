@@ -18,7 +18,8 @@ public class TALTAREL9 : MonoBehaviour {
 	void Update () {
 		if (Input.GetKeyUp (KeyCode.O)) {
 			an=true;
-			// Every O release starts another Licht on the same renderer.
+			// Every O release restarts Licht, ending any pass still running on the same renderer.
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}
 		if (Input.GetKeyUp (KeyCode.L)) {

@@ -10,11 +10,11 @@ public class ar : MonoBehaviour
     public bool an;
     public virtual void Update()
     {
-        // Each release of O starts another Licht loop, and loops already started keep running
-        // alongside it.
+        // Each release of O restarts the Licht loop, ending any pass still running.
         if (Input.GetKeyUp(KeyCode.O))
         {
             an = true;
+            StopAllCoroutines();
             StartCoroutine_Auto(Licht());
         }
 

@@ -10,10 +10,11 @@ public class av : MonoBehaviour
     public bool an;
     public virtual void Update()
     {
-        // Every release of O starts another Licht loop beside any loops already running.
+        // Every release of O restarts the Licht loop, ending any pass still running.
         if (Input.GetKeyUp(KeyCode.O))
         {
             an = true;
+            StopAllCoroutines();
             StartCoroutine_Auto(Licht());
         }
 

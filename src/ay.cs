@@ -10,10 +10,11 @@ public class ay : MonoBehaviour
     public bool an;
     public virtual void Update()
     {
-        // Each release of O adds one more Licht loop, and earlier loops keep running.
+        // Each release of O restarts the Licht loop, ending any pass still running.
         if (Input.GetKeyUp(KeyCode.O))
         {
             an = true;
+            StopAllCoroutines();
             StartCoroutine_Auto(Licht());
         }
 

@@ -14,8 +14,9 @@ public class bb: MonoBehaviour{
 	public virtual void Update(){
 		if(Input.GetKeyUp("o")){//alle LEDs
 			an = true;
-			// Each "o" release starts another coroutine; all running loops switch the same
+			// Each "o" release restarts the coroutine, so one loop at a time switches the
 			// renderer until "an" goes false.
+			StopAllCoroutines();
 			StartCoroutine(Licht());
 		}if(Input.GetKeyUp("l")){
 			renderer.material = Material6;

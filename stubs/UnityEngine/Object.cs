@@ -139,6 +139,9 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine_Auto(IEnumerator routine) => StartCoroutine(routine);
 
+        /// <summary>The behaviour's routines stop where they wait and never resume.</summary>
+        public void StopAllCoroutines() => coroutines.Clear();
+
         internal void ResumeDueCoroutines()
         {
             foreach (var coroutine in coroutines.Where(c => c.due).ToList())
