@@ -28,6 +28,7 @@ public class Außen : MonoBehaviour{
 			yield return new WaitForSeconds(0.4f);
 			renderer.material = Schrift;
 		}
+		renderer.material = Material6;
 	}
 	
 	public virtual void Main (){

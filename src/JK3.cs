@@ -63,6 +63,8 @@ public class JK3 : MonoBehaviour
 
             renderer.material = LightYellow;
         }
+
+        renderer.material = _LightGrey_;
     }
 
     public virtual void Main()

@@ -71,6 +71,7 @@ public class JSF11 : MonoBehaviour {
 			yield return new WaitForSeconds(0.1f);
 			GetComponent<Renderer>().material=LightYellow;
 		}
+		GetComponent<Renderer>().material=Color_E01;
 	} 
 	IEnumerator Licht2 () {
 		while(an) {

@@ -39,6 +39,7 @@ public class JSF4 : MonoBehaviour {
 		yield return new WaitForSeconds (0.1f);
 		renderer.material = LightWhite;
 		}
+		renderer.material = _Gray3_1;
 		}
 	public virtual IEnumerator Licht2() {
 		while( an){

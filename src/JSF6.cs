@@ -47,6 +47,7 @@ public class JSF6 : MonoBehaviour {
 		yield return new WaitForSeconds (0.1f);
 		renderer.material = LightGreen;
 		}
+		renderer.material = Green;
 		}
 	public virtual IEnumerator Licht2() {
 		while( an){

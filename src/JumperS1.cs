@@ -57,11 +57,14 @@ public class JumperS1 : MonoBehaviour {
 		{
 			renderer.material=Green;
 			an=false;
+			// Licht's pass ends on LightGreen, so 5 and 4 stop it here and do not let it run out.
+			StopAllCoroutines();
 		}
 		if (Input.GetKeyUp ("4")) 
 		{
 			renderer.material=Green;
 			an=false;
+			StopAllCoroutines();
 		}
 		if (Input.GetKeyUp ("3")) 
 		{

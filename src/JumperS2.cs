@@ -47,6 +47,8 @@ public class JumperS2 : MonoBehaviour {
 		{
 			renderer.material=LightWhite;
 			an=false;
+			// Licht's pass ends on Gray3, so it is stopped here and not left to run out.
+			StopAllCoroutines();
 		}
 		if (Input.GetKeyUp (KeyCode.Space)) 
 		{

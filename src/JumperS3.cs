@@ -45,6 +45,7 @@ public class JumperS3 : MonoBehaviour {
 		if (Input.GetKeyUp("5")) {
 			renderer.material = LightRed;
 			an = false;
+			StopAllCoroutines();
 		}
 		
 		if (Input.GetKeyUp("4")) {
@@ -61,7 +62,8 @@ public class JumperS3 : MonoBehaviour {
 		
 		/// <summary>
 		/// One cycle is three 0.4 s waits (1.2 s), with LightRed showing for the last 0.4 s. The
-		/// flag is tested only between cycles, so a cycle already under way still runs to its end.
+		/// flag is tested only between cycles, so a cycle already under way still runs to its end,
+		/// unless key 5 stops it to keep its LightRed.
 		/// </summary>
 		public IEnumerator Licht () {
 			
