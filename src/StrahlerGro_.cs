@@ -5,28 +5,31 @@ using System.Collections;
 public class StrahlerGroß: MonoBehaviour{
 	public bool an = false;
 	/// <summary>
-	/// GetKey is true on every frame the key is held, so a held "6" starts a new coroutine each
-	/// frame.
+	/// GetKey is true on every frame the key is held, so a held "6" starts the colour cycle only
+	/// while it is not running, and each fixed setting stops it.
 	/// </summary>
 	public virtual void Update(){
 		if(Input.GetKey("3")){
 			light.color = Color.green;
 			light.intensity = 2;
-			// Clearing the flag ends the colour cycle after its current pass, so a fixed colour
-			// can still be overwritten for up to 1.2 s.
+			// Stopping the colour cycle at once keeps it from overwriting the fixed colour.
 			an = false;
+			StopAllCoroutines();
 		}if(Input.GetKey("7")){
 			light.intensity = 0;
 			an = false;
+			StopAllCoroutines();
 		}if(Input.GetKey("4")){
 			light.color = Color.white;
 			light.intensity = 2;
 			an = false;
+			StopAllCoroutines();
 		}if(Input.GetKey("5")){
 			light.color = Color.red;
 			light.intensity = 2;
 			an = false;
-		}if(Input.GetKey("6")){
+			StopAllCoroutines();
+		}if(Input.GetKey("6") && !an){
 			an = true;
 			StartCoroutine(Farbwechsel());
 		}
