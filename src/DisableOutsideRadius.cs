@@ -31,7 +31,8 @@ public class DisableOutsideRadius : MonoBehaviour {
 	
 	public virtual void OnTriggerExit(Collider other) {
 	
-		if(other.tag == "Player")
+		// Only a shown target is hidden, so a second exit leaves the hierarchy as it is.
+		if(other.tag == "Player" && target.transform.parent != transform)
 			Disable();
 	}
 	
