@@ -26,6 +26,8 @@ namespace Tests
             Play("tap l");
             Assert.Equal("Material6", Material("ar"));
             Assert.Equal("Green", Material("TALTAREL4"));
+            Play("wait 1");
+            Assert.Equal("Material6", Material("Außen"));
         }
 
         [Fact]
@@ -44,6 +46,10 @@ namespace Tests
             Assert.Equal("LightGreen", Material("JK1"));
             Play("tap f");
             Assert.Equal("_LightGrey_", Material("JK1"));
+            Play("wait 1.2");
+            Assert.Equal("_LightGrey_", Material("JK3"));
+            Play("tap r", "wait 0.2", "tap r");
+            AssertSteady(0.35, "Light1", "Light2");
         }
 
         [Fact]
@@ -58,6 +64,8 @@ namespace Tests
             Assert.Equal("LightOrange", Material("JS1"));
             Play("tap c");
             Assert.All(new[] { "JS1", "JS2", "JS3", "JS4", "JS5", "JS6" }, lamp => Assert.Equal("Orange", Material(lamp)));
+            Play("tap x", "wait 0.4", "tap x");
+            AssertSteady(0.18, "JS2", "JS3", "JS4");
         }
 
         [Fact]
@@ -72,6 +80,8 @@ namespace Tests
             Play("tap b");
             Assert.Equal("Green", Material("JSF6"));
             Assert.Equal("Color_E01", Material("JSF10"));
+            Play("wait 2");
+            Assert.Equal(new[] { "_Gray3_1", "Green", "Color_E01", "Color_E01" }, new[] { "JSF4", "JSF6", "JSF11", "JSF12" }.Select(Material));
         }
 
         [Fact]
@@ -86,6 +96,8 @@ namespace Tests
             Play("tap s");
             Assert.Equal("_Beige_1", Material("L1"));
             Assert.Equal("Color_007", Material("LED3"));
+            Play("tap w", "wait 0.2", "tap w");
+            AssertSteady(0.35, "LED4", "LED5");
         }
 
         [Fact]
@@ -116,6 +128,8 @@ namespace Tests
             Assert.Equal("LightBlue", Material("LED"));
             Play("tap k");
             Assert.Equal("Color_007", Material("LED"));
+            Play("tap i", "wait 0.1", "tap i");
+            AssertSteady(0.13, "Lampehinten4", "Lampenhinten2");
         }
 
         [Fact]
@@ -151,6 +165,10 @@ namespace Tests
             Play("tap 4");
             Assert.Equal("LightWhite", Material("JumperS2"));
             Play("tap 5");
+            Assert.Equal("LightRed", Material("JumperS3"));
+            Play("tap 6", "wait 0.2", "tap 4", "wait 1.2");
+            Assert.Equal("LightWhite", Material("JumperS2"));
+            Play("tap 6", "wait 0.2", "tap 5", "wait 1.2");
             Assert.Equal("LightRed", Material("JumperS3"));
         }
 
@@ -191,6 +209,10 @@ namespace Tests
             Assert.Equal(Color.white, spot.color);
             Play("wait 0.4");
             Assert.Equal(Color.red, spot.color);
+            Play("hold 3 0.1", "hold 6 1");
+            Assert.Equal(Color.red, spot.color);
+            Play("hold 3 0.1", "hold 6 0.1", "hold 3 0.1", "wait 1.2");
+            Assert.Equal(Color.green, spot.color);
         }
 
         [Fact]

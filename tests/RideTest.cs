@@ -35,11 +35,14 @@ namespace Tests
         protected T Script<T>() where T : Component => ride.Find(typeof(T).Name).GetComponent<T>();
 
         /// <summary>The object shows no change for a second.</summary>
-        protected void AssertSteady(string name)
+        protected void AssertSteady(string name) => AssertSteady(1, name);
+
+        /// <summary>The objects show no change for that many seconds.</summary>
+        protected void AssertSteady(double seconds, params string[] names)
         {
             int before = Log.Length;
-            Play("wait 1");
-            Assert.DoesNotContain(" " + name + ": ", Log.Substring(before));
+            Play(string.Format(CultureInfo.InvariantCulture, "wait {0}", seconds));
+            Assert.All(names, name => Assert.DoesNotContain(" " + name + ": ", Log.Substring(before)));
         }
     }
 }

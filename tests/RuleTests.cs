@@ -19,14 +19,13 @@ namespace Tests
         }
 
         [Fact]
-        public void ASecondStartRunsASecondLoopBesideTheFirst()
+        public void ASecondStartRestartsTheLoopAndRunsNoSecondBesideIt()
         {
-            Play("tap o");
-            Frames(22);
-            Play("tap o");
-            Frames(29);
-            // The first loop alone would show Schrift now; the second, a step behind, overwrites it.
-            Assert.Equal("Material6", Material("Außen"));
+            Play("tap o", "wait 0.4", "tap o");
+            // A loop left running would switch Außen before the restarted loop's first two steps.
+            AssertSteady(0.7, "Außen");
+            Play("wait 0.2");
+            Assert.Equal("Schrift", Material("Außen"));
         }
 
         [Fact]
