@@ -4,7 +4,7 @@ using System;
 [System.Serializable]
 public class KreuzeDrehung : MonoBehaviour {
     public float Speed;
-    public object y;
+    public float y;
 
 	public KreuzeDrehung ()
 	{
@@ -19,7 +19,7 @@ public class KreuzeDrehung : MonoBehaviour {
 			else
 			y = 0f;
 
-	    // y always holds a boxed float, so the casts succeed; W at 60 fps gives 0.5 on each axis.
-	    rigidbody.velocity = new Vector3((float)y,(float)y,(float)y);
+	    // W at 60 fps gives 0.5 on each axis.
+	    rigidbody.velocity = new Vector3(y,y,y);
         }
 }

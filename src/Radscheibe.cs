@@ -3,7 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public class Radscheibe : MonoBehaviour{
 	public float Speed = 30f;
-	public object x;
+	public float x;
 	
 	/// <summary>
 	/// "q" gives a positive, "a" a negative value scaled by frame time, for example 30 × 0.02 s =
@@ -21,6 +21,6 @@ public class Radscheibe : MonoBehaviour{
 				x = 0f;
 			}
 		// The same value goes to all three axes, so the body moves diagonally.
-		rigidbody.velocity = new Vector3((float)x, (float)x, (float)x);
+		rigidbody.velocity = new Vector3(x, x, x);
 	}
 }
