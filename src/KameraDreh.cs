@@ -15,23 +15,23 @@ public class KameraDreh : MonoBehaviour {
 		
 		if (Input.GetKey(KeyCode.X))
 		{
-				if (!(Speed <= -1)) Speed--;
+				if (Speed > -1) Speed--;
 		}
 		
 		if (Input.GetKey(KeyCode.C))
 		{
 			
-				if (!(Speed >= 0)) Speed++;
+				if (Speed < 0) Speed++;
 		}
 		
 		if (Input.GetKey(KeyCode.V))
 		{
-				if (!(Speed >= 1)) Speed++;
+				if (Speed < 1) Speed++;
 		}
 		
 		if (Input.GetKey(KeyCode.C))
 		{
-				if (!(Speed <= 0)) Speed--;
+				if (Speed > 0) Speed--;
 		}
 		
 		// Speed is degrees about Y per frame, stepped between -1 and 1 by the keys above.
